@@ -106,6 +106,30 @@ namespace RadControlsWinFormsApp2
             ,NoValidWelfare_foreign
             ,NoValidSay_rial
             ,NoValidSay_foreign
+            ,NoNationality
+            ,NoValidNationality
+            ,NoNationalCode
+            ,NoValidNationalCode
+            ,NoAtbaCode
+            ,NoValidAtbaCode
+            ,NoFirstName
+            ,NoLastName
+            ,NoFatherName
+            ,NoEmploymentType
+            ,NoValidEmploymentType
+            ,NoValidPostcode
+            ,NoPosition
+            ,NoEducation
+            ,NoValidEducation
+            ,NoRaste
+            ,NoValidRaste
+            ,NoMoafiat
+            ,NoValidMoafiat
+            ,NoInsuranceType
+            ,NoValidInsuranceType
+            ,NoInsuranceName
+            ,NoInsuranceNo
+            ,NoValidInsuranceNo
         }
         /// <summary>
         /// This enum is numbered apart from ErrorHoghough and starts at its own fixed value.

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 
 using System.Data.OleDb;
 using System.Text.RegularExpressions;
-using DataAccessLayer;
-using ViewModel.BatchInsertTypes;
 
 namespace RadControlsWinFormsApp2
 {
@@ -710,10 +708,11 @@ namespace RadControlsWinFormsApp2
                         OleDbCommand cmdsql = new OleDbCommand();
                         cmdsql.Connection = cnn;
 
-                        // Cells are read by index, so these positions follow the designer's column
-                        // order, from 0 MelliCode through 12 Position. Reordering the grid columns
-                        // changes what is stored. A null cell is sent as "0" or 0.
-                        cmdsql = Cls_DB.cmd_Insert_TBListkarkonan(cmdsql, id_karfarma, id_list, dgpersonal.Rows[j].Cells[1].Value == null ? "0" : dgpersonal.Rows[j].Cells[1].Value.ToString(), dgpersonal.Rows[j].Cells[0].Value == null ? 0 : int.Parse(dgpersonal.Rows[j].Cells[0].Value.ToString()) - 1, dgpersonal.Rows[j].Cells[2].Value == null ? "0" : dgpersonal.Rows[j].Cells[2].Value.ToString(), dgpersonal.Rows[j].Cells[3].Value == null ? "0" : dgpersonal.Rows[j].Cells[3].Value.ToString(), "-----------", dgpersonal.Rows[j].Cells[9].Value == null ? "0" : dgpersonal.Rows[j].Cells[9].Value.ToString(), "-----------", "-----------", "-----------", "-----------", dgpersonal.Rows[j].Cells[6].Value == null ? 0 : int.Parse(dgpersonal.Rows[j].Cells[6].Value.ToString()) - 1, 0, dgpersonal.Rows[j].Cells[5].Value == null ? "0" : dgpersonal.Rows[j].Cells[5].Value.ToString(), dgpersonal.Rows[j].Cells[10].Value == null ? 0 : int.Parse(dgpersonal.Rows[j].Cells[10].Value.ToString()) - 1, "-----------", "-----------", "-----------", 0, dgpersonal.Rows[j].Cells[8].Value == null ? "0" : dgpersonal.Rows[j].Cells[8].Value.ToString(), dgpersonal.Rows[j].Cells[4].Value == null ? 0 : int.Parse(dgpersonal.Rows[j].Cells[4].Value.ToString()) - 1, dgpersonal.Rows[j].Cells[7].Value == null ? "0" : dgpersonal.Rows[j].Cells[7].Value.ToString(), dgpersonal.Rows[j].Cells[12].Value == null ? 0 : int.Parse(dgpersonal.Rows[j].Cells[12].Value.ToString()) - 1, 0);
+                        // Cells are read by index in the designer's column order, from 0 MelliCode
+                        // through 12 Position; the exemption (9) is sent as its text and the other
+                        // codes one less. Reordering the grid columns changes what is stored. A null
+                        // cell is sent as "0" or 0.
+                        cmdsql = Cls_DB.cmd_Insert_TBListkarkonan(cmdsql, id_karfarma, id_list, dgpersonal.Rows[j].Cells[0].Value == null ? "0" : dgpersonal.Rows[j].Cells[0].Value.ToString(), dgpersonal.Rows[j].Cells[1].Value == null ? 0 : int.Parse(dgpersonal.Rows[j].Cells[1].Value.ToString()) - 1, dgpersonal.Rows[j].Cells[2].Value == null ? "0" : dgpersonal.Rows[j].Cells[2].Value.ToString(), dgpersonal.Rows[j].Cells[3].Value == null ? "0" : dgpersonal.Rows[j].Cells[3].Value.ToString(), "-----------", dgpersonal.Rows[j].Cells[8].Value == null ? "0" : dgpersonal.Rows[j].Cells[8].Value.ToString(), "-----------", "-----------", "-----------", "-----------", dgpersonal.Rows[j].Cells[5].Value == null ? 0 : int.Parse(dgpersonal.Rows[j].Cells[5].Value.ToString()) - 1, 0, dgpersonal.Rows[j].Cells[12].Value == null ? "0" : dgpersonal.Rows[j].Cells[12].Value.ToString(), dgpersonal.Rows[j].Cells[10].Value == null ? 0 : int.Parse(dgpersonal.Rows[j].Cells[10].Value.ToString()) - 1, "-----------", "-----------", "-----------", 0, dgpersonal.Rows[j].Cells[7].Value == null ? "0" : dgpersonal.Rows[j].Cells[7].Value.ToString(), dgpersonal.Rows[j].Cells[4].Value == null ? 0 : int.Parse(dgpersonal.Rows[j].Cells[4].Value.ToString()) - 1, dgpersonal.Rows[j].Cells[6].Value == null ? "0" : dgpersonal.Rows[j].Cells[6].Value.ToString(), dgpersonal.Rows[j].Cells[9].Value == null ? "0" : dgpersonal.Rows[j].Cells[9].Value.ToString(), 0);
                         cmdsql.ExecuteNonQuery();
 
                         cnn.Close();

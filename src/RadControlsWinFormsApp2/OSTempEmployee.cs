@@ -1,4 +1,3 @@
-using SabteAhvalLibrary.Model;
 
 namespace RadControlsWinFormsApp2
 {
