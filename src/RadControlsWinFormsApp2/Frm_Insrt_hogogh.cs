@@ -1,7 +1,9 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Data.OleDb;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
@@ -278,16 +280,16 @@ namespace RadControlsWinFormsApp2
             dt = Cls_DB.Select_TbCurrency();
             objGlb.Bind_Combo(cmbCurrency_type, dt, "CurrencyName", "CurrencyId", false);
 
-            // In view mode (flag_button 3) the save controls are hidden and input is locked. Only
-            // direct children of each tab page are visited, so controls nested inside panels or
-            // group boxes are reached only through a locked GroupBox parent.
+            // In view mode (flag_button 3) the save controls are hidden and input is locked. Every
+            // control under each tab page is visited, however deeply nested, so the boxes inside
+            // the panels of the non-continuous tab are locked too.
             if (flag_button == 3)
             {
                 label123.Visible = false;
                 radButton1.Visible = false;
                 foreach (TabPage tp in tabControl1.TabPages)
                 {
-                    foreach (Control c in tp.Controls)
+                    foreach (Control c in allControls(tp))
                     {
                         if (c is TextBoxHoghogh)
                             ((TextBoxHoghogh)c).ReadOnly = true;
@@ -547,12 +549,12 @@ namespace RadControlsWinFormsApp2
 
         /// <summary>
         /// The currency and exchange-rate inputs are used only when the pay type includes foreign
-        /// payment (1 or 2). For the rial-only type they are locked.
+        /// payment (1 or 2). For the rial-only type, and in view mode (flag_button 3), they are locked.
         /// </summary>
         private void cmbCurrency_type_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            if (cmbPaid_type.SelectedIndex == 1 || cmbPaid_type.SelectedIndex == 2)
+            if (flag_button != 3 && (cmbPaid_type.SelectedIndex == 1 || cmbPaid_type.SelectedIndex == 2))
             {
                 cmbCurrency_type.Enabled = true;
                 txtExchange_rate.Enabled = true;
@@ -622,6 +624,242 @@ namespace RadControlsWinFormsApp2
 
             }
 
+        }
+
+        /// <summary>
+        /// Keeps each row of table 2 (the containers setEnableTextBox visits) in arr as {rial box,
+        /// foreign box, sum box}. A row's boxes are named after its sum box txtX: txtX_rial (or
+        /// txtX_Rial) and txtX_foreign.
+        /// </summary>
+        private void cn()
+        {
+            foreach (Control box in new Control[] { groupBox1, groupBox4, tableLayoutPanel1, pnl_NoMostamar_NoNaqdi, pnl_NoMostamar_Sum })
+            {
+                TextBoxHoghogh[] tbxs = box.Controls.OfType<TextBoxHoghogh>().ToArray();
+                foreach (TextBoxHoghogh sum in tbxs.Where(t => t.Tag.ToString() == "sum"))
+                    arr.Add(new TextBoxHoghogh[] { tbxs.Single(t => t.Name.Equals(sum.Name + "_rial", StringComparison.OrdinalIgnoreCase)),
+                                                   tbxs.Single(t => t.Name == sum.Name + "_foreign"), sum });
+            }
+        }
+
+        /// <summary>
+        /// Every control under parent, at any depth.
+        /// </summary>
+        private IEnumerable<Control> allControls(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control child in allControls(c))
+                    yield return child;
+            }
+        }
+
+        /// <summary>
+        /// The number a box or label shows. An empty amount counts as 0, and so does text that is
+        /// not a number, which the save refuses.
+        /// </summary>
+        private double amount(Control c)
+        {
+            double d;
+            double.TryParse(c.Text, out d);
+            return d;
+        }
+
+        /// <summary>
+        /// The sum box of the row that holds box shows rial + foreign × exchange rate.
+        /// </summary>
+        private void setRowSum(object box)
+        {
+            TextBoxHoghogh[] row = arr.Cast<TextBoxHoghogh[]>().First(r => r.Contains(box));
+            row[2].Text = (amount(row[0]) + amount(row[1]) * amount(txtExchange_rate)).ToString();
+        }
+
+        /// <summary>
+        /// Refreshes every row's sum and table 2's totals.
+        /// </summary>
+        private void setSum()
+        {
+            foreach (TextBoxHoghogh[] row in arr)
+                setRowSum(row[2]);
+            sumTable2("all");
+        }
+
+        // Leaving a row's rial or foreign box refreshes that row.
+        private void TxtAnnual_Holiday_Rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void TxtAnnuity_Rights_Rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void TxtEviction_Damages_rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void TxtHousing_expense_salary_rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void TxtKaraneh_Rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void TxtMission_Expenses_rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void TxtNon_Continuous_Cash_Salaries_And_Benefits_rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void TxtNon_cash_payments_overdue_rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void TxtNon_cash_payments_rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void TxtResearchContract_Rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void TxtSay_rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void TxtService_Redemption_Rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void TxtStandby_rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void TxtTeaching_Research_rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void TxtTermination_Bonus_rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void TxtTravel_Expenses_rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void TxtUnused_Vacation_Pay_Rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void TxtVehicle_expense_salary_rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void TxtWelfare_rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void TxtYear_EndBonus_Rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void Txtnon_cash_uncontinous_benefit_current_month_overdue_rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void Txtnon_cash_uncontinous_benefit_current_month_rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void txtBonus_rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void txtGross_overtime_rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void txtOutstanding_payments_received_rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void txtSum_ongoing_gross_salary_rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void txtUncontious_outstanding_payments_received_rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+        private void txtother_eventual_cash_payments_rial_Leave(object sender, EventArgs e) => setRowSum(sender);
+
+        private void TxtExchange_rate_Leave(object sender, EventArgs e)
+        {
+            setSum();
+        }
+
+        /// <summary>
+        /// Table 2's totals. column is the column whose amounts changed ("rial" or "arz", a box's
+        /// Tag), "all" adds up both. The total is rial + foreign × exchange rate, the figure
+        /// Cls_DB.Get_kholase computes as sumTable2, and the last tab shows it again.
+        /// </summary>
+        private void sumTable2(string column)
+        {
+            if (column == "rial" || column == "all")
+                lblSumTable2_Rial.Text = arr.Cast<TextBoxHoghogh[]>().Sum(row => amount(row[0])).ToString();
+            if (column == "arz" || column == "all")
+                lblSumTable2_foreign.Text = arr.Cast<TextBoxHoghogh[]>().Sum(row => amount(row[1])).ToString();
+            lblSumTable2.Text = (amount(lblSumTable2_Rial) + amount(lblSumTable2_foreign) * amount(txtExchange_rate)).ToString();
+            lblSumTable2_2.Text = lblSumTable2.Text;
+        }
+
+        /// <summary>
+        /// Every amount box calls this on each change, so table 2's totals follow what is typed. The
+        /// box's Tag names its column; the exchange rate has none and changes the total only.
+        /// </summary>
+        private void insert_add(object sender, EventArgs e)
+        {
+            sumTable2(Convert.ToString(((Control)sender).Tag));
+        }
+
+        /// <summary>
+        /// The deductions: the two insurance premiums of article 137.
+        /// </summary>
+        private void SumKosurat()
+        {
+            lblSumKosurat.Text = (amount(txtInsurance_expenses_137) + amount(txtLife_Insurance_expenses_137)).ToString();
+        }
+
+        private void Kosurat_Leave(object sender, EventArgs e)
+        {
+            SumKosurat();
+        }
+
+        /// <summary>
+        /// The chosen pay type opens and zeroes the columns, and opens the currency and rate only
+        /// for pay types with foreign payment.
+        /// </summary>
+        private void CmbPaid_type_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            setEnableTextBox(cmbPaid_type.SelectedIndex);
+            cmbCurrency_type_SelectedIndexChanged(sender, e);
+        }
+
+        /// <summary>
+        /// A click in an amount box selects its text, so what is typed replaces it.
+        /// </summary>
+        private void selectall(object sender, EventArgs e)
+        {
+            ((TextBox)sender).SelectAll();
+        }
+
+        /// <summary>
+        /// A total's label is narrow for rial figures, so its tooltip shows the new value in full,
+        /// in groups of three digits.
+        /// </summary>
+        private void Label_TextChanged(object sender, EventArgs e)
+        {
+            toolTip1.SetToolTip((Label)sender, amount((Label)sender).ToString("#,0.##"));
+        }
+
+        private void lblSumKosurat_TextChanged(object sender, EventArgs e)
+        {
+            Label_TextChanged(sender, e);
+        }
+
+        /// <summary>
+        /// The caption Errors holds for an amount box, found by the box's name. The row whose
+        /// caption depends on the list year has an entry per year.
+        /// </summary>
+        private string caption(TextBoxHoghogh tbx)
+        {
+            string key = "NoValid" + tbx.Name.Substring(3);
+            if (tbx.Name.StartsWith("txtNon_Continuous"))
+                key += Cls_DB.GetYearOfList(idlidt_inserthogog) <= 1403 ? "_1403" : "_1404";
+            return Errors.ErrorHoghoughDic[(Errors.ErrorHoghough)Enum.Parse(typeof(Errors.ErrorHoghough), key, true)];
+        }
+
+        /// <summary>
+        /// Saves the employee's figures for this list: a new TBHoghogh row when there is none yet,
+        /// else an update of it. Every amount must be a whole number, zero or more, and with foreign
+        /// payment the exchange rate must be positive; otherwise the field is named and nothing is
+        /// saved. The combos are stored as Load reads them back.
+        /// </summary>
+        private void radButton1_Click(object sender, EventArgs e)
+        {
+            foreach (TextBoxHoghogh tbx in arr.Cast<TextBoxHoghogh[]>().SelectMany(row => row.Take(2))
+                                              .Concat(new[] { txtInsurance_expenses_137, txtLife_Insurance_expenses_137, txtSum_All_Item_By_Deductions_Exemption_Of_Table2 }))
+            {
+                if (!Cls_Validation.AmountIsValid(tbx.Text))
+                {
+                    MessageBox.Show("! مبلغ نامعتبر است: " + caption(tbx), "اخطار سیستم", MessageBoxButtons.OK);
+                    return;
+                }
+            }
+            if ((cmbPaid_type.SelectedIndex == 1 || cmbPaid_type.SelectedIndex == 2) && !(amount(txtExchange_rate) > 0))
+            {
+                MessageBox.Show("! مقدار نامعتبر است: " + label27.Text, "اخطار سیستم", MessageBoxButtons.OK);
+                return;
+            }
+
+            OleDbCommand cmd = new OleDbCommand();
+            if (Cls_DB.Get_Hoghogh_By_MelliCode_IdListHOGHOGH(codemelli, idlidt_inserthogog).Rows.Count == 0)
+                Cls_DB.insert_TBHoghogh_Cmd(cmd);
+            else
+                Cls_DB.update_TBHoghogh_Cmd(cmd, codemelli, idlidt_inserthogog.ToString());
+            Cls_DB.MakeParams_Hoghogh(cmd, idkarfarma_inserthogog, idlidt_inserthogog, codemelli,
+                cmbVazeiatmahalkhadmat.SelectedIndex, cmbPaid_type.SelectedIndex, Convert.ToDouble(cmbCurrency_type.SelectedValue), amount(txtExchange_rate),
+                amount(txtSum_ongoing_gross_salary_rial), amount(txtSum_ongoing_gross_salary_foreign),
+                amount(txtOutstanding_payments_received_rial), amount(txtOutstanding_payments_received_foreign),
+                cmbHousing_flag.SelectedIndex, amount(txtHousing_expense_salary_rial), amount(txtHousing_expense_salary_foreign),
+                cmbVehicle_flag.SelectedIndex, amount(txtVehicle_expense_salary_rial), amount(txtVehicle_expense_salary_foreign),
+                amount(txtNon_cash_payments_rial), amount(txtNon_cash_payments_foreign), amount(txtInsurance_expenses_137),
+                amount(txtGross_overtime_rial), amount(txtGross_overtime_foreign),
+                amount(txtother_eventual_cash_payments_rial), amount(txtother_eventual_cash_payments_foreign),
+                amount(txtBonus_rial), amount(txtBonus_foreign),
+                amount(txtUncontious_outstanding_payments_received_rial), amount(txtUncontious_outstanding_payments_received_foreign),
+                amount(txtnon_cash_uncontinous_benefit_current_month_rial), amount(txtnon_cash_uncontinous_benefit_current_month_foreign),
+                amount(txtLife_Insurance_expenses_137), amount(txtKaraneh_Rial), amount(txtKaraneh_foreign),
+                amount(txtNon_cash_payments_overdue_rial), amount(txtNon_cash_payments_overdue_foreign),
+                amount(txtNon_Continuous_Cash_Salaries_And_Benefits_rial), amount(txtNon_Continuous_Cash_Salaries_And_Benefits_foreign),
+                amount(txtTravel_Expenses_rial), amount(txtTravel_Expenses_foreign), amount(txtMission_Expenses_rial), amount(txtMission_Expenses_foreign),
+                amount(txtResearchContract_Rial), amount(txtResearchContract_foreign), amount(txtYear_EndBonus_Rial), amount(txtYear_EndBonus_foreign),
+                amount(txtAnnual_Holiday_Rial), amount(txtAnnual_Holiday_foreign), amount(txtTermination_Bonus_rial), amount(txtTermination_Bonus_foreign),
+                amount(txtEviction_Damages_rial), amount(txtEviction_Damages_foreign), amount(txtService_Redemption_Rial), amount(txtService_Redemption_foreign),
+                amount(txtAnnuity_Rights_Rial), amount(txtAnnuity_Rights_foreign), amount(txtUnused_Vacation_Pay_Rial), amount(txtUnused_Vacation_Pay_foreign),
+                amount(txtnon_cash_uncontinous_benefit_current_month_overdue_rial), amount(txtnon_cash_uncontinous_benefit_current_month_overdue_foreign),
+                Convert.ToInt32(cmbExceptions.SelectedValue), amount(txtSum_All_Item_By_Deductions_Exemption_Of_Table2),
+                amount(txtTeaching_Research_rial), amount(txtTeaching_Research_foreign), amount(txtStandby_rial), amount(txtStandby_foreign),
+                amount(txtWelfare_rial), amount(txtWelfare_foreign), amount(txtSay_rial), amount(txtSay_foreign));
+            using (OleDbConnection cnn = new OleDbConnection(Access_Connection.ConnectionString))
+            {
+                cnn.Open();
+                cmd.Connection = cnn;
+                cmd.ExecuteNonQuery();
+            }
+            MessageBox.Show("اطلاعات حقوق با موفقیت ذخیره شد", "پیام سیستم", MessageBoxButtons.OK);
         }
     }
 }

@@ -9,6 +9,8 @@ namespace RadControlsWinFormsApp2
         /// <summary>
         /// The first argument picks the screen: preview &lt;employerId&gt; &lt;listId&gt;, or makes a list:
         /// newlist &lt;employerId&gt; &lt;listName&gt; &lt;year&gt; &lt;month&gt;, which prints the new list's id.
+        /// salary &lt;employerId&gt; &lt;listId&gt; &lt;melliCode&gt; [&lt;oldListId&gt;] [view] opens one employee's
+        /// salary for the list, starting from an earlier list's figures or in view mode.
         /// </summary>
         [STAThread]
         static int Main(string[] args)
@@ -31,8 +33,19 @@ namespace RadControlsWinFormsApp2
                 case "preview":
                     Application.Run(new Frm_Previewdata { IDkarfarma_preview = int.Parse(args[1]), IDlist_new_preview = int.Parse(args[2]) });
                     return 0;
+                case "salary":
+                    var karmand = Cls_DB.Select_TBListkarkonan(args[3], args[2], int.Parse(args[1])).Rows[0];
+                    int oldListId;
+                    Application.Run(new Frm_Insrt_hogog
+                    {
+                        idkarfarma_inserthogog = int.Parse(args[1]), idlidt_inserthogog = int.Parse(args[2]), codemelli = args[3],
+                        name = karmand["Name"].ToString(), family = karmand["Family"].ToString(),
+                        idlidt_inserthogog_old = args.Length > 4 && int.TryParse(args[4], out oldListId) ? oldListId : 0,
+                        flag_button = args[args.Length - 1] == "view" ? 3 : 0
+                    });
+                    return 0;
                 default:
-                    Console.Error.WriteLine("usage: RadControlsWinFormsApp2.exe preview <employerId> <listId> | newlist <employerId> <listName> <year> <month>");
+                    Console.Error.WriteLine("usage: RadControlsWinFormsApp2.exe preview <employerId> <listId> | newlist <employerId> <listName> <year> <month> | salary <employerId> <listId> <melliCode> [<oldListId>] [view]");
                     return 1;
             }
         }
