@@ -135,9 +135,10 @@ namespace Tests
             Assert.Equal(new object[] { "Reza", "Karimi", 1, "1234567890", "manager", "55", "4" },
                 new[] { employee["Name"], employee["Family"], employee["Nationality"], employee["PostCode"], employee["Semat"], employee["InsuNo"], employee["MoafiatCode"] });
             Assert.Equal("Sara", Cls_DB.Select_TBListkarkonan("0012345679", other.ToString(), 2).Rows[0]["Name"]);
+            Support.AddEmployee(2, list, "1234567891", 1, "Ali");
             DataTable both = Cls_DB.Get_All_karkonan_By_two_IDSeriallists_and_ID(list, other, 2);
-            Assert.Equal(new object[] { "Reza", "Sara" }, both.Rows.Cast<DataRow>().Select(r => r["Name"]).OrderBy(n => n));
-            Assert.Equal("غیر ایرانی", both.Rows.Cast<DataRow>().Single(r => (string)r["Name"] == "Reza")["Nationality"]);
+            Assert.Equal(new object[] { "Ali", "Sara" }, both.Rows.Cast<DataRow>().Select(r => r["Name"]).OrderBy(n => n));
+            Assert.Equal("غیر ایرانی", both.Rows.Cast<DataRow>().Single(r => (string)r["Name"] == "Ali")["Nationality"]);
         }
 
         [Fact]

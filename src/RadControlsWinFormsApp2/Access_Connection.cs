@@ -153,9 +153,15 @@ namespace RadControlsWinFormsApp2
             cmd.Connection = objconnection;
             DataTable dt1 = new DataTable();
             OleDbDataAdapter adp = new OleDbDataAdapter(cmd);
-            adp.Fill(dt1);
-            cmd.ExecuteReader();
-            objconnection.Close();
+            try
+            {
+                adp.Fill(dt1);
+                cmd.ExecuteReader();
+            }
+            finally
+            {
+                objconnection.Close();
+            }
             return dt1;
         }
 

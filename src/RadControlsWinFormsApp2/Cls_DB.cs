@@ -241,9 +241,7 @@ namespace RadControlsWinFormsApp2
         return Access_Connection.Execute_DataTable(cmd);
     }
     /// <summary>
-    /// The WHERE mixes OR and AND without grouping them. Because AND binds tighter than OR, the ID
-    /// filter applies only to the second list id, and every row of the first list is returned
-    /// whatever its ID.
+    /// The two list ids are grouped, so the ID filter applies to the rows of both lists.
     /// </summary>
     public static DataTable Get_All_karkonan_By_two_IDSeriallists_and_ID(int IDSeriallist, int IDSeriallist_new, int id)
     {
@@ -251,7 +249,7 @@ namespace RadControlsWinFormsApp2
 
         cmd.CommandText = @"SELECT TBListkarkonan.MelliCode, TBNoetabaiat.Nationality, TBListkarkonan.Name, TBListkarkonan.Family, TBListkarkonan.FatherName, TBListkarkonan.PostCode, TBListkarkonan.IDNo, TBListkarkonan.Address, TBListkarkonan.BirthDate, TBListkarkonan.BirthPlace, TBMadrak.FMadark, TBListkarkonan.KeshvarCode, TBListkarkonan.Semat, TBEstekhdamtype.Estekhdam, TBListkarkonan.StartWork, TBListkarkonan.EndWork, TBListkarkonan.RetiredDate, TbRasteh.Rasteh, TBListkarkonan.InsuNo, TBInssNO.Inssu, TBListkarkonan.BimehName, TBListkarkonan.MoafiatCode, TBCountry.CountryName AS Keshvar, TBListkarkonan.Country_Sokunat, TBCountry_1.CountryName AS Sokunat, TBListkarkonan.Rasteh AS RastehId
                                 FROM ((((((TBListkarkonan LEFT JOIN TBEstekhdamtype ON TBListkarkonan.EstekhdamType = TBEstekhdamtype.ID) LEFT JOIN TBNoetabaiat ON TBListkarkonan.Nationality = TBNoetabaiat.ID) LEFT JOIN TBInssNO ON TBListkarkonan.BimehType = TBInssNO.ID) LEFT JOIN TBMadrak ON TBListkarkonan.Madrak = TBMadrak.ID) LEFT JOIN TbRasteh ON TBListkarkonan.Rasteh = TbRasteh.ID) LEFT JOIN TBCountry ON TBListkarkonan.KeshvarCode = TBCountry.CountryId) LEFT JOIN TBCountry AS TBCountry_1 ON TBListkarkonan.Country_Sokunat = TBCountry_1.CountryId 
-                                WHERE (((TBListkarkonan.IDSeriallist)= @IDSeriallist) or ((TBListkarkonan.IDSeriallist)=@IDSeriallist_new) AND ((TBListkarkonan.ID)=@id));";
+                                WHERE ((((TBListkarkonan.IDSeriallist)= @IDSeriallist) or ((TBListkarkonan.IDSeriallist)=@IDSeriallist_new)) AND ((TBListkarkonan.ID)=@id));";
         // Both list-id parameters share one name, which OLE DB accepts because it matches them
         // only by position: first the old list, then the new list.
         cmd.Parameters.AddWithValue("@IDSeriallist", IDSeriallist);

@@ -17,8 +17,8 @@ namespace RadControlsWinFormsApp2
         public int id_karfarma { set; get; }
         public int id_list { set; get; }
         /// <summary>
-        /// Increased once per accepted row in loadData; btnConfirm saves only when this is above
-        /// zero.
+        /// Reset at each loadData and increased once per accepted row; btnConfirm saves only when
+        /// this is above zero.
         /// </summary>
         public int flag_error { set; get; }
 
@@ -37,6 +37,7 @@ namespace RadControlsWinFormsApp2
         {
             StreamReader stream = new StreamReader(file);
             List<OSTempEmployee> data = new List<OSTempEmployee>();
+            flag_error = 0;
 
             while (!stream.EndOfStream)
             {
@@ -71,6 +72,7 @@ namespace RadControlsWinFormsApp2
                     flag_error += 1;
                 }
             }
+            stream.Close();
 
             // Replaces whatever an earlier load showed in the grid.
             dgpersonal.DataSource = data;
@@ -729,6 +731,7 @@ namespace RadControlsWinFormsApp2
                 }
                 catch (Exception ex)
                 {
+                    cnn.Close();
                     MessageBox.Show("! خطا در ذخیره فایل خلاصه لیست حقوق", "اخطار سیستم", MessageBoxButtons.OK
                         );
 

@@ -72,9 +72,9 @@ namespace RadControlsWinFormsApp2
             }
             else if (month == 12)
             {
-                // Month 12 is given 30 days when (year - 1387) is divisible by 4, e.g. 1403, and
-                // 29 days otherwise.
-                if ((year - 1387) % 4 == 0)
+                // Month 12 is given 30 days in a leap year of the Persian calendar, e.g. 1403 or
+                // 1408, and 29 days otherwise; a year already out of range is not looked up.
+                if (Valid && new System.Globalization.PersianCalendar().IsLeapYear(year))
                 {
                     if (day >= 31 || day < 1)
                     {
