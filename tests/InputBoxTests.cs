@@ -15,10 +15,10 @@ namespace Tests
     {
         // The box reads its separators from the culture when it is made: "," groups, "." is the
         // decimal point and "¤" the currency symbol in the invariant culture.
-        private static ValidationTextbox Box(string text, VT format, bool allowNull = true)
+        private static ValidationTextbox Box(string text, VT format, bool allowNull = true, string culture = "")
         {
             CultureInfo old = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
             try
             {
                 var box = new ValidationTextbox(new Container());
@@ -80,6 +80,13 @@ namespace Tests
                 Assert.Equal(valid, box.ValidInput);
                 Assert.Equal(valid, box.ErrorMessage == null);
             }
+        }
+
+        [Fact]
+        public void Currency_UnderASymbolOfSeveralCharacters_RejectsALetter()
+        {
+            using (ValidationTextbox box = Box("12a", VT.Currency, culture: "fa-IR"))
+                Assert.False(box.ValidInput);
         }
 
         [Theory]

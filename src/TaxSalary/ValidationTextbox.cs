@@ -172,6 +172,10 @@ namespace TaxSalary
             set
             {
                 this.ShowTick = value;
+                if (this.DisplayTickOnValidChanged != null)
+                {
+                    this.DisplayTickOnValidChanged();
+                }
             }
         }
 
@@ -181,6 +185,10 @@ namespace TaxSalary
         public ValidationTextbox()
         {
             this.InitializeComponent();
+
+            this.ValidationFormatChanged += new ValidationFormatChangedEventHandler(ValTextBox_ValidationFormatChanged);
+            this.DisplayTickOnValidChanged += new DisplayTickOnValidChangedEventHandler(ValTextBox_DisplayTickOnValidChanged);
+            this.AllowNullChanged += new AllowNullChangedEventHandler(ValTextBox_AllowNullChanged);
         }
 
         /// <summary>
@@ -211,14 +219,14 @@ namespace TaxSalary
         public event DisplayTickOnValidChangedEventHandler DisplayTickOnValidChanged;
 
         /// <summary>
-        /// Text on a TextBox is not null in practice, so this branch normally marks the box valid
-        /// even when it is empty. Emptiness is caught again by Validate.
+        /// An empty box is marked invalid when it must not be empty; any other text is marked valid
+        /// here and judged by Validate.
         /// </summary>
         private void ValTextBox_AllowNullChanged()
         {
             if (!AllowNull)
             {
-                if (this.Text == null)
+                if (this.Text == "")
                 {
                     this.InvalidErrorProvider.SetError(this, "Invalid Input: This textbox must not be empty.");
                     this.Invalid();
@@ -234,10 +242,6 @@ namespace TaxSalary
             }
         }
 
-        /// <summary>
-        /// DisplayTickOnValidChanged is subscribed to here but never raised by the
-        /// DisplayTickOnValid setter shown above.
-        /// </summary>
         private void ValTextBox_DisplayTickOnValidChanged()
         {
             //if the form loaded parameters are being set then dont validate
@@ -388,8 +392,9 @@ namespace TaxSalary
 
                             // Convert.ToChar on a string throws unless the string holds exactly
                             // one character, so this assumes a single-character group separator in
-                            // the current culture. The same holds for DSep and CSym wherever they
-                            // are converted.
+                            // the current culture. The same holds for DSep wherever it is
+                            // converted; CSym, of several characters in many cultures, is compared
+                            // as a string.
                             if ((!Char.IsNumber(c)) && (c != System.Convert.ToChar(this.GSep)))
                             {
                                 TotalErrors += 1;
@@ -576,7 +581,7 @@ namespace TaxSalary
                             c = character;
                             // In Currency, digits and group separators pass. The decimal separator
                             // and the currency symbol are each allowed at most once, and anything
-                            // else is an error.
+                            // else is an error, so are the characters of a symbol of several.
                             if (!Char.IsNumber(c) && (c != System.Convert.ToChar(GSep)))
                             {
                                 if (c == System.Convert.ToChar(DSep))
@@ -597,12 +602,12 @@ namespace TaxSalary
                                     }
 
                                 }
-                                else if (c == System.Convert.ToChar(CSym))
+                                else if (c.ToString() == CSym)
                                 {
                                     int Cur = 0;
                                     foreach (char ch in this.Text)
                                     {
-                                        if (ch == System.Convert.ToChar(CSym))
+                                        if (ch.ToString() == CSym)
                                         {
                                             Cur++;
                                         }
@@ -874,13 +879,13 @@ namespace TaxSalary
                     break;
 
                 // Only the part before the first decimal separator is grouped; the separator and
-                // the fraction are appended untouched. When the separator is at index 0 or absent,
-                // the whole text is treated as the integer part.
+                // the fraction are appended untouched. When the separator is absent, the whole text
+                // is treated as the integer part.
                 case ValidationTypes.NumericDecimal3Digit:
                     string intpart=""; 
                     string floatpart="";
                     int indexgrp = this.Text.IndexOf(System.Convert.ToChar(DSep));                    
-                    if (indexgrp > 0) {
+                    if (indexgrp >= 0) {
                         intpart = this.Text.Substring(0, indexgrp);
                         floatpart = this.Text.Substring ( indexgrp,this.Text.Length - indexgrp)  ; }
                     else { intpart =this.Text ; }
