@@ -244,13 +244,13 @@ namespace RadControlsWinFormsApp2
         private Panel pnl_NoMostamar_Sum;
         private Label label92;
 
-        private ArrayList arr = new ArrayList();
+        private ArrayList table2Rows = new ArrayList();
         
 
         public Frm_Insrt_hogog()
         {
             InitializeComponent();
-            cn();
+            collectTable2Rows();
 
         }
         public Form ParentForm { get; set; }
@@ -268,7 +268,7 @@ namespace RadControlsWinFormsApp2
         private void Frm_Insrt_hogog_Load(object sender, EventArgs e)
         {
             Cls_Global objGlb = new Cls_Global();
-            DataTable dt = new DataTable();
+            DataTable dt;
 
             // The list year is read before any data is bound. The layout, the exception choices
             // and the row captions all depend on it.
@@ -307,8 +307,6 @@ namespace RadControlsWinFormsApp2
             int tedaad = 0;
             try
             {
-
-                dt = new DataTable();
                 // When idlidt_inserthogog_old is set, the values are read from that earlier list,
                 // so a new list can start from its figures. The current list id is still passed.
                 if (idlidt_inserthogog_old == 0)
@@ -414,8 +412,8 @@ namespace RadControlsWinFormsApp2
 
                     txtSum_All_Item_By_Deductions_Exemption_Of_Table2.Text = dt.Rows[0]["Sum_All_Item_By_Deductions_Exemption_Of_Table2"].ToString();
 
-                    // These four columns exist only for the newer rows. EmptyToZero keeps earlier
-                    // saved rows from loading blank text into them.
+                    // These eight columns (four rows) are empty in rows saved before they were added.
+                    // EmptyToZero loads them as "0" instead of blank text.
                     txtTeaching_Research_rial.Text = objGlb.EmptyToZero(dt.Rows[0]["Teaching_Research_rial"].ToString());
                     txtTeaching_Research_foreign.Text = objGlb.EmptyToZero(dt.Rows[0]["Teaching_Research_foreign"].ToString());
                     txtStandby_rial.Text = objGlb.EmptyToZero(dt.Rows[0]["Standby_rial"].ToString());
@@ -627,18 +625,18 @@ namespace RadControlsWinFormsApp2
         }
 
         /// <summary>
-        /// Keeps each row of table 2 (the containers setEnableTextBox visits) in arr as {rial box,
-        /// foreign box, sum box}. A row's boxes are named after its sum box txtX: txtX_rial (or
+        /// Keeps each row of table 2 (the containers setEnableTextBox visits) in table2Rows as {rial
+        /// box, foreign box, sum box}. A row's boxes are named after its sum box txtX: txtX_rial (or
         /// txtX_Rial) and txtX_foreign.
         /// </summary>
-        private void cn()
+        private void collectTable2Rows()
         {
             foreach (Control box in new Control[] { groupBox1, groupBox4, tableLayoutPanel1, pnl_NoMostamar_NoNaqdi, pnl_NoMostamar_Sum })
             {
                 TextBoxHoghogh[] tbxs = box.Controls.OfType<TextBoxHoghogh>().ToArray();
                 foreach (TextBoxHoghogh sum in tbxs.Where(t => t.Tag.ToString() == "sum"))
-                    arr.Add(new TextBoxHoghogh[] { tbxs.Single(t => t.Name.Equals(sum.Name + "_rial", StringComparison.OrdinalIgnoreCase)),
-                                                   tbxs.Single(t => t.Name == sum.Name + "_foreign"), sum });
+                    table2Rows.Add(new TextBoxHoghogh[] { tbxs.Single(t => t.Name.Equals(sum.Name + "_rial", StringComparison.OrdinalIgnoreCase)),
+                                                          tbxs.Single(t => t.Name == sum.Name + "_foreign"), sum });
             }
         }
 
@@ -671,7 +669,7 @@ namespace RadControlsWinFormsApp2
         /// </summary>
         private void setRowSum(object box)
         {
-            TextBoxHoghogh[] row = arr.Cast<TextBoxHoghogh[]>().First(r => r.Contains(box));
+            TextBoxHoghogh[] row = table2Rows.Cast<TextBoxHoghogh[]>().First(r => r.Contains(box));
             row[2].Text = (amount(row[0]) + amount(row[1]) * amount(txtExchange_rate)).ToString();
         }
 
@@ -680,7 +678,7 @@ namespace RadControlsWinFormsApp2
         /// </summary>
         private void setSum()
         {
-            foreach (TextBoxHoghogh[] row in arr)
+            foreach (TextBoxHoghogh[] row in table2Rows)
                 setRowSum(row[2]);
             sumTable2("all");
         }
@@ -728,9 +726,9 @@ namespace RadControlsWinFormsApp2
         private void sumTable2(string column)
         {
             if (column == "rial" || column == "all")
-                lblSumTable2_Rial.Text = arr.Cast<TextBoxHoghogh[]>().Sum(row => amount(row[0])).ToString();
+                lblSumTable2_Rial.Text = table2Rows.Cast<TextBoxHoghogh[]>().Sum(row => amount(row[0])).ToString();
             if (column == "arz" || column == "all")
-                lblSumTable2_foreign.Text = arr.Cast<TextBoxHoghogh[]>().Sum(row => amount(row[1])).ToString();
+                lblSumTable2_foreign.Text = table2Rows.Cast<TextBoxHoghogh[]>().Sum(row => amount(row[1])).ToString();
             lblSumTable2.Text = (amount(lblSumTable2_Rial) + amount(lblSumTable2_foreign) * amount(txtExchange_rate)).ToString();
             lblSumTable2_2.Text = lblSumTable2.Text;
         }
@@ -809,7 +807,7 @@ namespace RadControlsWinFormsApp2
         /// </summary>
         private void radButton1_Click(object sender, EventArgs e)
         {
-            foreach (TextBoxHoghogh tbx in arr.Cast<TextBoxHoghogh[]>().SelectMany(row => row.Take(2))
+            foreach (TextBoxHoghogh tbx in table2Rows.Cast<TextBoxHoghogh[]>().SelectMany(row => row.Take(2))
                                               .Concat(new[] { txtInsurance_expenses_137, txtLife_Insurance_expenses_137, txtSum_All_Item_By_Deductions_Exemption_Of_Table2 }))
             {
                 if (!Cls_Validation.AmountIsValid(tbx.Text))
