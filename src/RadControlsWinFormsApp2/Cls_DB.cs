@@ -351,8 +351,8 @@ namespace RadControlsWinFormsApp2
                             FROM TBList INNER JOIN TBHoghogh ON TBList.ID = TBHoghogh.IDLISTHOGHOGH
                             GROUP BY TBList.ListName, TBList.ListYear, TBList.ListMonth, TBHoghogh.IDLISTHOGHOGH
                             HAVING (TBHoghogh.IDLISTHOGHOGH = @IDLISTHOGHOGH);";
-        // The filter sits in HAVING on a grouped column, so a list with no TBHoghogh rows returns
-        // an empty table rather than a row of zeros.
+        // The query is grouped, so a list with no TBHoghogh rows returns an empty table rather
+        // than a row of zeros.
         cmd.Parameters.AddWithValue("@IDLISTHOGHOGH", IDLISTHOGHOGH);
         return Access_Connection.Execute_DataTable(cmd);
     }
@@ -613,7 +613,7 @@ namespace RadControlsWinFormsApp2
         return cmd;
     }
     /// <summary>
-    /// Adds the 68 TBHoghogh values in the exact column order shared by the insert and update text.
+    /// Adds the 69 TBHoghogh values in the exact column order shared by the insert and update text.
     /// Reordering, adding or dropping one here shifts every value after it into the wrong column.
     /// </summary>
     public static OleDbCommand MakeParams_Hoghogh(OleDbCommand cmd, double IDkarfama, double IDLISTHOGHOGH, string Mellicode,
@@ -908,8 +908,7 @@ namespace RadControlsWinFormsApp2
                                             WHERE ((TBHoghogh.IDLISTHOGHOGH)={0} or (TBHoghogh.IDLISTHOGHOGH)={1});", IdListHOGHOGH, IdListHOGHOGH_old, query_New_Column);
 
 
-        DataTable dt = new DataTable();
-        dt = Access_Connection.Execute_DataTable(cmd);
+        DataTable dt = Access_Connection.Execute_DataTable(cmd);
         // Renames run after the load because the query only gives a few columns Persian aliases.
         // Each name here must match a selected column, or the indexer returns null and this line
         // throws.

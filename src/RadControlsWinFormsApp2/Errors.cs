@@ -193,8 +193,8 @@ namespace RadControlsWinFormsApp2
             // both outcomes of processing a file.
             ErrorHoghoughDic.Add(ErrorHoghough.Valid, "فایل با موفقیت پردازش شد");
             ErrorHoghoughDic.Add(ErrorHoghough.NoValidLenght, "طول رکورد معتبر نمی باشد");
-            // Each amount field has a rial entry and a foreign-currency entry. The two texts
-            // differ only in the trailing suffix, -ریالی or -ارزی.
+            // Most amount fields have a rial entry and a foreign-currency entry. The two texts
+            // differ only in the ending, ریالی or ارزی, mostly after a hyphen.
             ErrorHoghoughDic.Add(ErrorHoghough.NoValidsum_ongoing_gross_salary_rial, "مبلغ جمع ناخالص حقوق و مزایای مستمر نقدی ماه جاری ریالی");
             ErrorHoghoughDic.Add(ErrorHoghough.NoValidsum_ongoing_gross_salary_foreign, "مبلغ جمع ناخالص حقوق و مزایای مستمر نقدی ماه جاری ارزی");
             ErrorHoghoughDic.Add(ErrorHoghough.NoValidoutstanding_payments_received_rial, "مبلغ حقوق و مزایای مستمر نقدی معوق که مالیاتی برای آنها محاسبه نشده است-ریالی");

@@ -32,8 +32,7 @@ namespace RadControlsWinFormsApp2
             //bind top grid
             try
             {
-                DataTable dt = new DataTable();
-                dt = Cls_DB.Get_All_karkonan_By_IDSeriallist_and_ID(IDlist_new_preview, IDkarfarma_preview);
+                DataTable dt = Cls_DB.Get_All_karkonan_By_IDSeriallist_and_ID(IDlist_new_preview, IDkarfarma_preview);
                 if (dt.Rows.Count > 0)
                 {
                     // One row per MelliCode, so each person appears once.

@@ -158,7 +158,7 @@ namespace RadControlsWinFormsApp2
         public static double val(string str)
         {
             if (str == "")
-                return (double)0;
+                return 0;
             else
                 return double.Parse(str);
         }

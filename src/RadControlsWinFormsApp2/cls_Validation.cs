@@ -17,7 +17,6 @@ namespace RadControlsWinFormsApp2
             // alike.
             date = Cls_Global.Date_AddSlash(date);
 
-            Regex rx = new Regex(@"^\d{4}/\d{2}/\d{2}$");
             Regex[] Rgxs = new Regex[] {
                     new Regex(@"^\d{4}/\d{2}/\d{2}$"),
                     new Regex(@"^\d{4}/\d{2}/\d{1}$"),
