@@ -40,7 +40,7 @@ namespace TaxSalary
             LowerCaseAll = 16
         }
 
-        private bool InvalidEntry = true;
+        private bool ValidEntry = true;
 
         private ValidationTypes ValidationType;
 
@@ -103,14 +103,13 @@ namespace TaxSalary
         [Browsable(false), Category("Validation"), Description("Indicates whether the current content of the textbox conforms to the Validation specified by the ValidationFormat property."), DefaultValue(true)]
         public bool ValidInput
         {
-            // True means valid. The backing field's name reads the other way round.
             get
             {
-                return this.InvalidEntry;
+                return this.ValidEntry;
             }
             set
             {
-                this.InvalidEntry = value;
+                this.ValidEntry = value;
                 if (this.ValidInputChanged != null)
                 {
                     this.ValidInputChanged();
@@ -765,7 +764,7 @@ namespace TaxSalary
 
         /// <summary>
         /// Validation on leaving the box runs in addition to the Leave handler that adds digit
-        /// grouping. Which of the two runs first depends on event order, not on this override.
+        /// grouping. base.OnLeave raises Leave first, so the grouping is in place before Validate.
         /// </summary>
         protected override void OnLeave(EventArgs e)
         {
@@ -884,10 +883,10 @@ namespace TaxSalary
                 case ValidationTypes.NumericDecimal3Digit:
                     string intpart=""; 
                     string floatpart="";
-                    int indexgrp = this.Text.IndexOf(System.Convert.ToChar(DSep));                    
-                    if (indexgrp >= 0) {
-                        intpart = this.Text.Substring(0, indexgrp);
-                        floatpart = this.Text.Substring ( indexgrp,this.Text.Length - indexgrp)  ; }
+                    int indexDSep = this.Text.IndexOf(System.Convert.ToChar(DSep));                    
+                    if (indexDSep >= 0) {
+                        intpart = this.Text.Substring(0, indexDSep);
+                        floatpart = this.Text.Substring ( indexDSep,this.Text.Length - indexDSep)  ; }
                     else { intpart =this.Text ; }
                     this.Text = Threedigit( intpart ) + floatpart;                    
                     break;
