@@ -20,7 +20,7 @@ namespace RadControlsWinFormsApp2
         /// Reset at each loadData and increased once per accepted row; btnConfirm saves only when
         /// this is above zero.
         /// </summary>
-        public int flag_error { set; get; }
+        public int valid_row_count { set; get; }
 
 
         public Frm_Readfile_old_pelbeto()
@@ -37,7 +37,7 @@ namespace RadControlsWinFormsApp2
         {
             StreamReader stream = new StreamReader(file);
             List<OSTempEmployee> data = new List<OSTempEmployee>();
-            flag_error = 0;
+            valid_row_count = 0;
 
             while (!stream.EndOfStream)
             {
@@ -69,7 +69,7 @@ namespace RadControlsWinFormsApp2
 
                     data.Add(temp);
 
-                    flag_error += 1;
+                    valid_row_count += 1;
                 }
             }
             stream.Close();
@@ -113,12 +113,12 @@ namespace RadControlsWinFormsApp2
         /// Insurance type codes map 1 → 2, 2 → 1, 3 → 5 and 0 → 4. Any other value, or text that is
         /// not a byte, gives null.
         /// </summary>
-        private short? GetBimeh(string madrak)
+        private short? GetBimeh(string bimeh)
         {
-            if (checkString(madrak))
+            if (checkString(bimeh))
             {
                 byte x = 0;
-                if (byte.TryParse(madrak, out x))
+                if (byte.TryParse(bimeh, out x))
                 {
                     if (x == 1)
                     {
@@ -146,7 +146,8 @@ namespace RadControlsWinFormsApp2
             else return null;
         }
         /// <summary>
-        /// Returns the first failure found, in field order, and Valid only if every check passes.
+        /// Checks the field count, then the nationality (11), then the other fields in index order,
+        /// and returns the first failure found, or Valid only if every check passes.
         /// Field indexes: 0 identity code, 1 name, 2 family, 3 father's name, 4 employment type, 5
         /// postal code, 6 position, 8 education, 9 placement, 10 exemption, 11 nationality, and
         /// 13–15 insurance type, name and number.
@@ -183,7 +184,7 @@ namespace RadControlsWinFormsApp2
                     // This parse runs before the nationality branches, so an empty, non-numeric or
                     // too-large code throws and is reported as NoValidNationalCode for either
                     // nationality. Spaces around the digits are accepted by this parse.
-                    var tes = ulong.Parse(salaryInfo[0]);
+                    ulong.Parse(salaryInfo[0]);
 
 
                     if (salaryInfo[11].Trim() == "1")
@@ -427,7 +428,7 @@ namespace RadControlsWinFormsApp2
         }
         private short? GetMoaf(string moaf)
         {
-            short? madrak = null;
+            short? result = null;
 
 
 
@@ -443,51 +444,51 @@ namespace RadControlsWinFormsApp2
                     {
                         case 0:
                             {
-                                madrak = 1;//بلامانع
+                                result = 1;//بلامانع
                                 break;
                             }
                         case 1:
                             {
-                                madrak = 7;//مازادکسری
+                                result = 7;//مازادکسری
                                 break;
                             }
                         case 2:
                             {
-                                madrak = 4;//جانباز
+                                result = 4;//جانباز
                                 break;
                             }
                         case 3:
                             {
-                                madrak = 2;//سربازی
+                                result = 2;//سربازی
                                 break;
                             }
                         case 4:
                             {
-                                madrak = 5;//ایثارگر
+                                result = 5;//ایثارگر
                                 break;
                             }
                         case 5:
                             {
-                                madrak = 6;//سرنیروزمینی
+                                result = 6;//سرنیروزمینی
                                 break;
                             }
                         
                         case 7:
                             {
-                                madrak = 4;//جانباز
+                                result = 4;//جانباز
                                 break;
                             }
 
                         default:
                             {
-                                madrak = null;
+                                result = null;
                                 break;
                             }
 
 
                     }
 
-                    return madrak;
+                    return result;
 
 
                 }
@@ -500,7 +501,7 @@ namespace RadControlsWinFormsApp2
 
         private short? GetLocType(string moaf)
         {
-            short? madrak = null;
+            short? result = null;
 
 
 
@@ -516,30 +517,30 @@ namespace RadControlsWinFormsApp2
                     {
                         case 0:
                             {
-                                madrak = 1;//درون استان
+                                result = 1;//درون استان
                                 break;
                             }
                         case 1:
                             {
-                                madrak = 2;//خارج استان
+                                result = 2;//خارج استان
                                 break;
                             }
                         case 6:
                             {
-                                madrak = 3;//روستا
+                                result = 3;//روستا
                                 break;
                             }
 
                         default:
                             {
-                                madrak = null;
+                                result = null;
                                 break;
                             }
 
 
                     }
 
-                    return madrak;
+                    return result;
 
 
                 }
@@ -550,57 +551,57 @@ namespace RadControlsWinFormsApp2
             return null;
         }
 
-        private short? GetEmploymentType(string moaf)
+        private short? GetEmploymentType(string employmentType)
         {
-            short? madrak = null;
+            short? result = null;
 
 
 
 
-            if (checkString(moaf))
+            if (checkString(employmentType))
             {
                 byte x = 0;
-                if (byte.TryParse(moaf, out x))
+                if (byte.TryParse(employmentType, out x))
                 {
                     switch (x)
                     {
                         case 0:
                             {
-                                madrak = 6;//موقت
+                                result = 6;//موقت
                                 break;
                             }
                         case 1:
                             {
-                                madrak = 4;//قراردادکار
+                                result = 4;//قراردادکار
                                 break;
                             }
                         case 2:
                             {
-                                madrak = 3;//پاره وقت
+                                result = 3;//پاره وقت
                                 break;
                             }
                         case 4:
                             {
-                                madrak = 1;//رسمی
+                                result = 1;//رسمی
                                 break;
                             }
 
                         case 7:
                             {
-                                madrak = 5;//طرح خدمات دولت
+                                result = 5;//طرح خدمات دولت
                                 break;
                             }
 
                         default:
                             {
-                                madrak = null;
+                                result = null;
                                 break;
                             }
 
 
                     }
 
-                    return madrak;
+                    return result;
 
 
                 }
@@ -618,50 +619,42 @@ namespace RadControlsWinFormsApp2
         /// </summary>
         private bool AtabAlgorithm(string pCode)
         {
-            try
-            {
-                // Rejects a single character, more than 13 characters, or a code made of one
-                // repeated character.
-                if (pCode.Length == 1 || pCode.Length > 13 || pCode.Replace(pCode.Substring(0, 1), "") == "") return false;
+            // Rejects a single character, more than 13 characters, or a code made of one
+            // repeated character.
+            if (pCode.Length == 1 || pCode.Length > 13 || pCode.Replace(pCode.Substring(0, 1), "") == "") return false;
 
-                var i = 0;
-                long j = 0;
-                long w = 1;
-                long s = 0;
-                long c = 0;
-                var pStrCut = pCode.Substring(0, pCode.Length - 1);
-                i = pStrCut.Length - 1;
-                while (i != -1)
+            var i = 0;
+            long j = 0;
+            long w = 1;
+            long s = 0;
+            var pStrCut = pCode.Substring(0, pCode.Length - 1);
+            i = pStrCut.Length - 1;
+            while (i != -1)
+            {
+                j = long.Parse(pStrCut.Substring(i, 1));
+                // Doubling starts at the digit next to the check digit and alternates
+                // leftward. A doubled value above 9 has 9 taken off (7 → 14 → 5).
+                if (w == 1)
                 {
-                    j = long.Parse(pStrCut.Substring(i, 1));
-                    // Doubling starts at the digit next to the check digit and alternates
-                    // leftward. A doubled value above 9 has 9 taken off (7 → 14 → 5).
-                    if (w == 1)
-                    {
-                        w = 0;
-                        j *= 2;
-                        if (j > 9) j -= 9;
-                    }
-                    else
-                        w = 1;
-
-                    s += j;
-                    i -= 1;
+                    w = 0;
+                    j *= 2;
+                    if (j > 9) j -= 9;
                 }
-                var x = 0;
-                // A sum that is a multiple of 10 needs check digit 0, not 10.
-                if (s % 10 == 0)
-                    x = 0;
                 else
-                    x = 10 - (int)(s % 10);
+                    w = 1;
 
-                if (x.ToString() == pCode.Substring(pCode.Length - 1, 1)) return true;
-                return false;
+                s += j;
+                i -= 1;
             }
-            catch
-            {
-                throw;
-            }
+            var x = 0;
+            // A sum that is a multiple of 10 needs check digit 0, not 10.
+            if (s % 10 == 0)
+                x = 0;
+            else
+                x = 10 - (int)(s % 10);
+
+            if (x.ToString() == pCode.Substring(pCode.Length - 1, 1)) return true;
+            return false;
         }
         private void button1_Click(object sender, EventArgs e)
         {
@@ -690,7 +683,7 @@ namespace RadControlsWinFormsApp2
 
         private void btnConfirm_Click(object sender, EventArgs e)
         {
-            if (flag_error > 0)
+            if (valid_row_count > 0)
             {
 
 
